@@ -5,6 +5,7 @@
  */
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Windows.Forms;
 
 namespace WLANZalraViaConC4
@@ -40,5 +41,79 @@ namespace WLANZalraViaConC4
         /// Being static, this one handler value is shared by every Form1 instance.
         /// </summary>
         private static EventHandler cachedHandler;
+
+        public Form1()
+        {
+            InitializeComponent();
+            AddEvents();
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            lastEventArgs1 = e;
+        }
+
+        private void Form1_Shown(object sender, EventArgs e)
+        {
+            lastEventArgs2 = e;
+            form2Instance = new Form2();
+            form2Instance.Show();
+        }
+
+        private void powerPanel_Click(object sender, EventArgs e)
+        {
+            lastEventArgs3 = e;
+            textValue1 = "powercfg";
+            textValue2 = "/batteryreport";
+            Process.Start(textValue1, textValue2);
+        }
+
+        private void suppDiagPanel_Click(object sender, EventArgs e)
+        {
+            lastEventArgs4 = e;
+            form4Instance = new Form4();
+            form4Instance.Show();
+        }
+
+        private void commLogPanel_Click(object sender, EventArgs e)
+        {
+            lastEventArgs5 = e;
+            textValue3 = "netsh";
+            textValue4 = "wlan show wlanreport";
+            Process.Start(textValue3, textValue4);
+        }
+
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            closingEventArgs = e;
+        }
+
+        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            closedEventArgs = e;
+        }
+
+        private void systemDiagPanel_Click(object sender, EventArgs e)
+        {
+            lastEventArgs6 = e;
+            textValue5 = "msinfo32";
+            Process.Start(textValue5);
+        }
+
+        private void wlanTempPanel_Click(object sender, EventArgs e)
+        {
+            lastEventArgs7 = e;
+            textValue6 = "wlan show interfaces";
+            Process.Start("netsh", textValue6);
+        }
+
+        private void criticalEventPanel_Click(object sender, EventArgs e)
+        {
+            lastEventArgs8 = e;
+            textValue7 = "eventvwr";
+            textValue8 = "/c:System";
+            textValue9 = "/f:*[System[(Level=1)]]";
+            Process.Start(textValue7, textValue8 + " " + textValue9);
+        }
     }
 }

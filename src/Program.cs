@@ -9,5 +9,19 @@ namespace WLANZalraViaConC4
     internal static class Program
     {
         private static Mutex mutex;
+
+        [System.STAThread]
+        private static void Main()
+        {
+            bool createdNew;
+            mutex = new Mutex(true, "WLANZalraViaConC4", out createdNew);
+            if (!createdNew)
+            {
+                return;
+            }
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            Application.Run(new Form1());
+        }
     }
 }
