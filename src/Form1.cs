@@ -20,23 +20,23 @@ namespace WLANZalraViaConC4
         internal EventArgs lastEventArgs2;
         internal Form2 form2Instance;
         internal EventArgs lastEventArgs3;
-        internal string textValue1;
-        internal string textValue2;
+        internal string powerFileName;
+        internal string powerArguments;
         internal EventArgs lastEventArgs4;
         internal Form4 form4Instance;
         internal EventArgs lastEventArgs5;
-        internal string textValue3;
-        internal string textValue4;
+        internal string commLogFileName;
+        internal string commLogArguments;
         internal FormClosingEventArgs closingEventArgs;
         internal FormClosedEventArgs closedEventArgs;
         internal EventArgs lastEventArgs6;
-        internal string textValue5;
+        internal string systemDiagFileName;
         internal EventArgs lastEventArgs7;
-        internal string textValue6;
+        internal string wlanTempArguments;
         internal EventArgs lastEventArgs8;
-        internal string textValue7;
-        internal string textValue8;
-        internal string textValue9;
+        internal string criticalEventFileName;
+        internal string criticalEventLogArgument;
+        internal string criticalEventFilterArgument;
         /// <summary>
         /// Being static, this one handler value is shared by every Form1 instance.
         /// </summary>
@@ -63,9 +63,9 @@ namespace WLANZalraViaConC4
         private void powerPanel_Click(object sender, EventArgs e)
         {
             lastEventArgs3 = e;
-            textValue1 = "powercfg";
-            textValue2 = "/batteryreport";
-            Process.Start(textValue1, textValue2);
+            powerFileName = "powercfg";
+            powerArguments = "/batteryreport";
+            Process.Start(powerFileName, powerArguments);
         }
 
         private void suppDiagPanel_Click(object sender, EventArgs e)
@@ -78,9 +78,9 @@ namespace WLANZalraViaConC4
         private void commLogPanel_Click(object sender, EventArgs e)
         {
             lastEventArgs5 = e;
-            textValue3 = "netsh";
-            textValue4 = "wlan show wlanreport";
-            Process.Start(textValue3, textValue4);
+            commLogFileName = "netsh";
+            commLogArguments = "wlan show wlanreport";
+            Process.Start(commLogFileName, commLogArguments);
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
@@ -96,24 +96,24 @@ namespace WLANZalraViaConC4
         private void systemDiagPanel_Click(object sender, EventArgs e)
         {
             lastEventArgs6 = e;
-            textValue5 = "msinfo32";
-            Process.Start(textValue5);
+            systemDiagFileName = "msinfo32";
+            Process.Start(systemDiagFileName);
         }
 
         private void wlanTempPanel_Click(object sender, EventArgs e)
         {
             lastEventArgs7 = e;
-            textValue6 = "wlan show interfaces";
-            Process.Start("netsh", textValue6);
+            wlanTempArguments = "wlan show interfaces";
+            Process.Start("netsh", wlanTempArguments);
         }
 
         private void criticalEventPanel_Click(object sender, EventArgs e)
         {
             lastEventArgs8 = e;
-            textValue7 = "eventvwr";
-            textValue8 = "/c:System";
-            textValue9 = "/f:*[System[(Level=1)]]";
-            Process.Start(textValue7, textValue8 + " " + textValue9);
+            criticalEventFileName = "eventvwr";
+            criticalEventLogArgument = "/c:System";
+            criticalEventFilterArgument = "/f:*[System[(Level=1)]]";
+            Process.Start(criticalEventFileName, criticalEventLogArgument + " " + criticalEventFilterArgument);
         }
     }
 }
