@@ -16,24 +16,24 @@ namespace WLANZalraViaConC4
         /// The overridden Dispose disposes this only when disposing is true and it is non-null.
         /// </summary>
         internal System.ComponentModel.IContainer components;
-        internal EventArgs lastEventArgs1;
-        internal EventArgs lastEventArgs2;
+        internal EventArgs loadEventArgs;
+        internal EventArgs shownEventArgs;
         internal Form2 form2Instance;
-        internal EventArgs lastEventArgs3;
+        internal EventArgs powerClickEventArgs;
         internal string powerFileName;
         internal string powerArguments;
-        internal EventArgs lastEventArgs4;
+        internal EventArgs suppDiagClickEventArgs;
         internal Form4 form4Instance;
-        internal EventArgs lastEventArgs5;
+        internal EventArgs commLogClickEventArgs;
         internal string commLogFileName;
         internal string commLogArguments;
         internal FormClosingEventArgs closingEventArgs;
         internal FormClosedEventArgs closedEventArgs;
-        internal EventArgs lastEventArgs6;
+        internal EventArgs systemDiagClickEventArgs;
         internal string systemDiagFileName;
-        internal EventArgs lastEventArgs7;
+        internal EventArgs wlanTempClickEventArgs;
         internal string wlanTempArguments;
-        internal EventArgs lastEventArgs8;
+        internal EventArgs criticalEventClickEventArgs;
         internal string criticalEventFileName;
         internal string criticalEventLogArgument;
         internal string criticalEventFilterArgument;
@@ -50,19 +50,19 @@ namespace WLANZalraViaConC4
 
         private void Form1_Load(object sender, EventArgs e)
         {
-            lastEventArgs1 = e;
+            loadEventArgs = e;
         }
 
         private void Form1_Shown(object sender, EventArgs e)
         {
-            lastEventArgs2 = e;
+            shownEventArgs = e;
             form2Instance = new Form2();
             form2Instance.Show();
         }
 
         private void powerPanel_Click(object sender, EventArgs e)
         {
-            lastEventArgs3 = e;
+            powerClickEventArgs = e;
             powerFileName = "powercfg";
             powerArguments = "/batteryreport";
             Process.Start(powerFileName, powerArguments);
@@ -70,14 +70,14 @@ namespace WLANZalraViaConC4
 
         private void suppDiagPanel_Click(object sender, EventArgs e)
         {
-            lastEventArgs4 = e;
+            suppDiagClickEventArgs = e;
             form4Instance = new Form4();
             form4Instance.Show();
         }
 
         private void commLogPanel_Click(object sender, EventArgs e)
         {
-            lastEventArgs5 = e;
+            commLogClickEventArgs = e;
             commLogFileName = "netsh";
             commLogArguments = "wlan show wlanreport";
             Process.Start(commLogFileName, commLogArguments);
@@ -95,21 +95,21 @@ namespace WLANZalraViaConC4
 
         private void systemDiagPanel_Click(object sender, EventArgs e)
         {
-            lastEventArgs6 = e;
+            systemDiagClickEventArgs = e;
             systemDiagFileName = "msinfo32";
             Process.Start(systemDiagFileName);
         }
 
         private void wlanTempPanel_Click(object sender, EventArgs e)
         {
-            lastEventArgs7 = e;
+            wlanTempClickEventArgs = e;
             wlanTempArguments = "wlan show interfaces";
             Process.Start("netsh", wlanTempArguments);
         }
 
         private void criticalEventPanel_Click(object sender, EventArgs e)
         {
-            lastEventArgs8 = e;
+            criticalEventClickEventArgs = e;
             criticalEventFileName = "eventvwr";
             criticalEventLogArgument = "/c:System";
             criticalEventFilterArgument = "/f:*[System[(Level=1)]]";
